@@ -19,7 +19,9 @@ namespace KarAfarini
         /// </summary>
         int Score1 = 0, Score2 = 0, Score3 = 0, Score4 = 0;
         //--------------------------------------------------------------------
-        int QuestionNumber = 1, Martabeh = 0, BackUpScore = 0;
+        int QuestionNumber = 1, Martabeh = 0;
+        // Each question's trait total from before that question was answered, for Back.
+        int[] BackUpScore = new int[96];
        
         //--------------------------------------------------------------------
         public MainForm()
@@ -66,8 +68,120 @@ namespace KarAfarini
             else
                 Score = 0;
             #endregion
-            // Everything below reads QuestionNumber after this increment, including the trait
-            // ranges. Moving this line changes which trait each answer is added to.
+            #region Adding Score
+            // The eight ranges cover 1 to 95 without gaps: 18, 17, 15, 13, 8, 11, 7 and 6 items.
+            if (QuestionNumber >= 1 && QuestionNumber <= 18)
+            {
+                // Reverse keyed: option 1 earns 4 points and option 4 earns 1.
+                Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
+                // Taken before the addition, under the question's number, so Back can undo it.
+                BackUpScore[QuestionNumber] = Risking;
+                switch (Score)
+                {
+                    case 1: Risking += Score1; break;
+                    case 2: Risking += Score2; break;
+                    case 3: Risking += Score3; break;
+                    case 4: Risking += Score4; break;
+                }
+            }
+            else
+                if (QuestionNumber >= 19 && QuestionNumber <= 35)
+                {
+                    BackUpScore[QuestionNumber] = ControlCenter;
+                    Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
+                    switch (Score)
+                    {
+                        case 1: ControlCenter += Score1; break;
+                        case 2: ControlCenter += Score2; break;
+                        case 3: ControlCenter += Score3; break;
+                        case 4: ControlCenter += Score4; break;
+                    }
+                }
+                else
+                    if (QuestionNumber >= 36 && QuestionNumber <= 50)
+                    {
+                        BackUpScore[QuestionNumber] = NeedtoLuck;
+                        Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
+                        switch (Score)
+                        {
+                            case 1: NeedtoLuck += Score1; break;
+                            case 2: NeedtoLuck += Score2; break;
+                            case 3: NeedtoLuck += Score3; break;
+                            case 4: NeedtoLuck += Score4; break;
+                        }
+                    }
+                    else
+                        if (QuestionNumber >= 51 && QuestionNumber <= 63)
+                        {
+                            BackUpScore[QuestionNumber] = SalamatFekri;
+                            Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
+                            switch (Score)
+                            {
+                                case 1: SalamatFekri += Score1; break;
+                                case 2: SalamatFekri += Score2; break;
+                                case 3: SalamatFekri += Score3; break;
+                                case 4: SalamatFekri += Score4; break;
+                            }
+                        }
+                        else
+                            if (QuestionNumber >= 64 && QuestionNumber <= 71)
+                            {
+                                BackUpScore[QuestionNumber] = AmalGaraee;
+                                Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
+                                switch (Score)
+                                {
+                                    case 1: AmalGaraee += Score1; break;
+                                    case 2: AmalGaraee += Score2; break;
+                                    case 3: AmalGaraee += Score3; break;
+                                    case 4: AmalGaraee += Score4; break;
+                                }
+                            }
+                            else
+                                if (QuestionNumber >= 72 && QuestionNumber <= 82)
+                                {
+                                    BackUpScore[QuestionNumber] = TahamolEbham;
+                                    // The only trait scored directly: option 1 earns 1 point and
+                                    // option 4 earns 4.
+                                    Score4 = 4; Score3 = 3; Score2 = 2; Score1 = 1;
+
+                                    switch (Score)
+                                    {
+                                        case 1: TahamolEbham += Score1; break;
+                                        case 2: TahamolEbham += Score2; break;
+                                        case 3: TahamolEbham += Score3; break;
+                                        case 4: TahamolEbham += Score4; break;
+                                    }
+                                }
+                                else
+                                    if (QuestionNumber >= 83 && QuestionNumber <= 89)
+                                    {
+                                        BackUpScore[QuestionNumber] = Imaging;
+                                        Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
+                                        switch (Score)
+                                        {
+                                            case 1: Imaging += Score1; break;
+                                            case 2: Imaging += Score2; break;
+                                            case 3: Imaging += Score3; break;
+                                            case 4: Imaging += Score4; break;
+                                        }
+                                    }
+                                    else
+                                        if (QuestionNumber >= 90 && QuestionNumber <= 95)
+                                        {
+                                            BackUpScore[QuestionNumber] = ChaleshTalabi;
+                                            Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
+
+                                            switch (Score)
+                                            {
+                                                case 1: ChaleshTalabi += Score1; break;
+                                                case 2: ChaleshTalabi += Score2; break;
+                                                case 3: ChaleshTalabi += Score3; break;
+                                                case 4: ChaleshTalabi += Score4; break;
+                                            }
+                                        }
+            #endregion
+            // The region above scored the answered question; everything below reads the next
+            // number.
             QuestionNumber++;
             // Titles stop at 95. The click that reaches 96 shows results instead of a question.
             if (QuestionNumber < 96)
@@ -93,119 +207,6 @@ namespace KarAfarini
                 string DbName = sdr.GetString(0);
                 QuestionLbl.Text = DbName;
             }
-            #endregion
-            #region Adding Score
-            // The eight ranges cover 1 to 95 without gaps: 18, 17, 15, 13, 8, 11, 7 and 6 items.
-            if (QuestionNumber >= 1 && QuestionNumber <= 18)
-            {
-                // Reverse keyed: option 1 earns 4 points and option 4 earns 1.
-                Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
-                // Taken before the addition so Back can undo it. Only this one value is kept,
-                // whichever trait it came from.
-                BackUpScore = Risking;
-                switch (Score)
-                {
-                    case 1: Risking += Score1; break;
-                    case 2: Risking += Score2; break;
-                    case 3: Risking += Score3; break;
-                    case 4: Risking += Score4; break;
-                }
-            }
-            else
-                if (QuestionNumber >= 19 && QuestionNumber <= 35)
-                {
-                    BackUpScore = ControlCenter;
-                    Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
-                    switch (Score)
-                    {
-                        case 1: ControlCenter += Score1; break;
-                        case 2: ControlCenter += Score2; break;
-                        case 3: ControlCenter += Score3; break;
-                        case 4: ControlCenter += Score4; break;
-                    }
-                }
-                else
-                    if (QuestionNumber >= 36 && QuestionNumber <= 50)
-                    {
-                        BackUpScore = NeedtoLuck;
-                        Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
-                        switch (Score)
-                        {
-                            case 1: NeedtoLuck += Score1; break;
-                            case 2: NeedtoLuck += Score2; break;
-                            case 3: NeedtoLuck += Score3; break;
-                            case 4: NeedtoLuck += Score4; break;
-                        }
-                    }
-                    else
-                        if (QuestionNumber >= 51 && QuestionNumber <= 63)
-                        {
-                            BackUpScore = SalamatFekri;
-                            Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
-                            switch (Score)
-                            {
-                                case 1: SalamatFekri += Score1; break;
-                                case 2: SalamatFekri += Score2; break;
-                                case 3: SalamatFekri += Score3; break;
-                                case 4: SalamatFekri += Score4; break;
-                            }
-                        }
-                        else
-                            if (QuestionNumber >= 64 && QuestionNumber <= 71)
-                            {
-                                BackUpScore = AmalGaraee;
-                                Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
-                                switch (Score)
-                                {
-                                    case 1: AmalGaraee += Score1; break;
-                                    case 2: AmalGaraee += Score2; break;
-                                    case 3: AmalGaraee += Score3; break;
-                                    case 4: AmalGaraee += Score4; break;
-                                }
-                            }
-                            else
-                                if (QuestionNumber >= 72 && QuestionNumber <= 82)
-                                {
-                                    BackUpScore = TahamolEbham;
-                                    // The only trait scored directly: option 1 earns 1 point and
-                                    // option 4 earns 4.
-                                    Score4 = 4; Score3 = 3; Score2 = 2; Score1 = 1;
-
-                                    switch (Score)
-                                    {
-                                        case 1: TahamolEbham += Score1; break;
-                                        case 2: TahamolEbham += Score2; break;
-                                        case 3: TahamolEbham += Score3; break;
-                                        case 4: TahamolEbham += Score4; break;
-                                    }
-                                }
-                                else
-                                    if (QuestionNumber >= 83 && QuestionNumber <= 89)
-                                    {
-                                        BackUpScore = Imaging;
-                                        Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
-                                        switch (Score)
-                                        {
-                                            case 1: Imaging += Score1; break;
-                                            case 2: Imaging += Score2; break;
-                                            case 3: Imaging += Score3; break;
-                                            case 4: Imaging += Score4; break;
-                                        }
-                                    }
-                                    else
-                                        if (QuestionNumber >= 90 && QuestionNumber <= 95)
-                                        {
-                                            BackUpScore = ChaleshTalabi;
-                                            Score4 = 1; Score3 = 2; Score2 = 3; Score1 = 4;
-
-                                            switch (Score)
-                                            {
-                                                case 1: ChaleshTalabi += Score1; break;
-                                                case 2: ChaleshTalabi += Score2; break;
-                                                case 3: ChaleshTalabi += Score3; break;
-                                                case 4: ChaleshTalabi += Score4; break;
-                                            }
-                                        }
             #endregion
             #region Last Question
             // From here the button reads as the result button, and its next click brings
@@ -250,29 +251,29 @@ namespace KarAfarini
                     Rank = " بسیار قوی ";
                 }
                 #region Output Resualt
-                // The labels are found by name among the open forms. Show must come first, and the
-                // form and its labels must keep these names.
+                // The labels are found by name on the new Result window, so they must keep these
+                // names.
                 Result R = new Result();
                 R.Show();
-                ((Application.OpenForms["Result"].Controls["RiskLabel"]) as Label).Text = "ریسک پذیری متعادل: "
+                ((R.Controls["RiskLabel"]) as Label).Text = "ریسک پذیری متعادل: "
                     + Risking.ToString();
-                ((Application.OpenForms["Result"].Controls["ControlCenterLabel"]) as Label).Text = "کانون کنترل: "
+                ((R.Controls["ControlCenterLabel"]) as Label).Text = "کانون کنترل: "
                     + ControlCenter.ToString();
-                ((Application.OpenForms["Result"].Controls["LuckLabel"]) as Label).Text = "نیاز به موفقیت: "
+                ((R.Controls["LuckLabel"]) as Label).Text = "نیاز به موفقیت: "
                     + NeedtoLuck.ToString();
-                ((Application.OpenForms["Result"].Controls["FekrLabel"]) as Label).Text = "سلامت فکری: "
+                ((R.Controls["FekrLabel"]) as Label).Text = "سلامت فکری: "
                     + SalamatFekri.ToString();
-                ((Application.OpenForms["Result"].Controls["AmalLabel"]) as Label).Text = "عملگرایی: "
+                ((R.Controls["AmalLabel"]) as Label).Text = "عملگرایی: "
                     + AmalGaraee.ToString();
-                ((Application.OpenForms["Result"].Controls["EbhamLabel"]) as Label).Text = "تحمل ابهام: "
+                ((R.Controls["EbhamLabel"]) as Label).Text = "تحمل ابهام: "
                     + TahamolEbham.ToString();
-                ((Application.OpenForms["Result"].Controls["RoyaLabel"]) as Label).Text = "رویا پردازی: "
+                ((R.Controls["RoyaLabel"]) as Label).Text = "رویا پردازی: "
                     + Imaging.ToString();
-                ((Application.OpenForms["Result"].Controls["ChaleshLabel"]) as Label).Text = "چالش طلبی: "
+                ((R.Controls["ChaleshLabel"]) as Label).Text = "چالش طلبی: "
                     + ChaleshTalabi.ToString();
-                ((Application.OpenForms["Result"].Controls["SumLabel"]) as Label).Text = "نتیجه نهایی(کارآفرینی): " +
+                ((R.Controls["SumLabel"]) as Label).Text = "نتیجه نهایی(کارآفرینی): " +
                     Karafarini.ToString() + " ~" + Rank;
-                ((Application.OpenForms["Result"].Controls["SumLabel"]) as Label).ForeColor = RankColor;
+                ((R.Controls["SumLabel"]) as Label).ForeColor = RankColor;
                 #endregion
             }
             #endregion
@@ -384,46 +385,46 @@ namespace KarAfarini
             this.Text = "سؤال " + QuestionNumber.ToString();
             #endregion
             #region Cheking Back Score
-            // The trait is picked by QuestionNumber after the decrement. It receives the single
-            // value saved in BackUpScore.
+            // The trait is picked by QuestionNumber after the decrement. It receives the value
+            // saved for that question in BackUpScore.
             if (QuestionNumber >= 1 && QuestionNumber <= 18)
             {
-                Risking = BackUpScore;
+                Risking = BackUpScore[QuestionNumber];
             }
             else
                 if (QuestionNumber >= 19 && QuestionNumber <= 35)
                 {
-                    ControlCenter = BackUpScore; 
+                    ControlCenter = BackUpScore[QuestionNumber]; 
                 }
                 else
                     if (QuestionNumber >= 36 && QuestionNumber <= 50)
                     {
-                        NeedtoLuck = BackUpScore;
+                        NeedtoLuck = BackUpScore[QuestionNumber];
                     }
                     else
                         if (QuestionNumber >= 51 && QuestionNumber <= 63)
                         {
-                            SalamatFekri = BackUpScore;
+                            SalamatFekri = BackUpScore[QuestionNumber];
                         }
                         else
                             if (QuestionNumber >= 64 && QuestionNumber <= 71)
                             {
-                                AmalGaraee = BackUpScore;
+                                AmalGaraee = BackUpScore[QuestionNumber];
                             }
                             else
                                 if (QuestionNumber >= 72 && QuestionNumber <= 82)
                                 {
-                                    TahamolEbham = BackUpScore;
+                                    TahamolEbham = BackUpScore[QuestionNumber];
                                 }
                                 else
                                     if (QuestionNumber >= 83 && QuestionNumber <= 89)
                                     {
-                                        Imaging = BackUpScore;
+                                        Imaging = BackUpScore[QuestionNumber];
                                     }
                                     else
                                         if (QuestionNumber >= 90 && QuestionNumber <= 95)
                                         {
-                                            ChaleshTalabi = BackUpScore;
+                                            ChaleshTalabi = BackUpScore[QuestionNumber];
                                         }
             #endregion
         }
