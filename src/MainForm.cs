@@ -181,8 +181,10 @@ namespace KarAfarini
                                         }
             #endregion
             // The region above scored the answered question; everything below reads the next
-            // number.
-            QuestionNumber++;
+            // number. It stops at 96, so a further click on the result button shows the results
+            // again and Back still returns to question 95.
+            if (QuestionNumber < 96)
+                QuestionNumber++;
             // Titles stop at 95. The click that reaches 96 shows results instead of a question.
             if (QuestionNumber < 96)
                 this.Text = "سؤال " + QuestionNumber.ToString();
@@ -207,6 +209,7 @@ namespace KarAfarini
                 string DbName = sdr.GetString(0);
                 QuestionLbl.Text = DbName;
             }
+            sqlConn.Close();
             #endregion
             #region Last Question
             // From here the button reads as the result button, and its next click brings
@@ -337,6 +340,7 @@ namespace KarAfarini
             sdr.Read();
             string DbName = sdr.GetString(0);
             QuestionLbl.Text = DbName;
+            sqlConn.Close();
             #endregion
         }
 
@@ -382,6 +386,7 @@ namespace KarAfarini
                 string DbName = sdr.GetString(0);
                 QuestionLbl.Text = DbName;
             }
+            sqlConn.Close();
             this.Text = "سؤال " + QuestionNumber.ToString();
             #endregion
             #region Cheking Back Score

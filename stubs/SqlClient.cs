@@ -11,6 +11,9 @@ namespace System.Data.SqlClient
     public class SqlConnection
     {
         internal SqliteConnection Sqlite;
+        // The reader of the last command run here, which Close ends, as SQL Server's connection
+        // ends its open reader.
+        internal SqliteDataReader Reader;
 
         public string ConnectionString { get; set; }
 
@@ -24,6 +27,17 @@ namespace System.Data.SqlClient
             string file = ((string)settings["AttachDbFilename"]).Replace('\\', Path.DirectorySeparatorChar);
             Sqlite = new SqliteConnection("Data Source=" + file + ";FailIfMissing=True");
             Sqlite.Open();
+        }
+
+        /// <summary>
+        /// Lets the file go. SQLite holds it while a statement is left, so the open reader is
+        /// closed first: run with CloseConnection, it disposes its command and the connection.
+        /// </summary>
+        public void Close()
+        {
+            if (Reader != null)
+                Reader.Close();
+            Sqlite.Close();
         }
     }
 
@@ -47,7 +61,8 @@ namespace System.Data.SqlClient
         public SqlDataReader ExecuteReader()
         {
             command.Connection = Connection.Sqlite;
-            return new SqlDataReader(command.ExecuteReader());
+            Connection.Reader = command.ExecuteReader(CommandBehavior.CloseConnection);
+            return new SqlDataReader(Connection.Reader);
         }
     }
 

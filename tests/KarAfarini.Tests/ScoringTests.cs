@@ -45,6 +45,16 @@ namespace KarAfarini.Tests
             Assert.Equal("نتیجه نهایی(کارآفرینی): 344 ~ بسیار قوی ", second.Controls["SumLabel"].Text);
         }
 
+        [Fact]
+        public void BackAfterResultButtonIsClickedAgainReturnsToQuestion95()
+        {
+            MainForm main = Start();
+            AnswerUpTo95(main, 1, question => 1);
+            Answer(main, 1);
+            Click(main, "BackBtn");
+            Assert.Equal("سؤال 95", main.Text);
+        }
+
         [Theory]
         [InlineData(264, " بسیار ضعیف ", "Red")]
         [InlineData(265, " ضعیف ", "OrangeRed")]

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Mono.Unix;
 using Xunit;
 
 namespace KarAfarini.Tests
@@ -14,6 +15,14 @@ namespace KarAfarini.Tests
         {
             string row = File.ReadLines("Database1.sql").Single(line => line.StartsWith("(" + n + ", '"));
             return row.Split('\'')[1];
+        }
+
+        /// <summary>
+        /// The files this process holds open, as /proc lists them.
+        /// </summary>
+        static string[] OpenFiles()
+        {
+            return Directory.GetFiles("/proc/self/fd").Select(UnixPath.TryReadLink).ToArray();
         }
 
         [Fact]
@@ -53,6 +62,7 @@ namespace KarAfarini.Tests
             Answer(main, 3);
             Assert.Equal("سؤال 2", main.Text);
             Assert.Equal(Question(2), main.Controls["QuestionLbl"].Text);
+            Assert.DoesNotContain(Path.Combine(Application.StartupPath, "Database1.mdf"), OpenFiles());
         }
 
         [Fact]
