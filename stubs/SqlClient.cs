@@ -31,7 +31,8 @@ namespace System.Data.SqlClient
 
         /// <summary>
         /// Lets the file go. SQLite holds it while a statement is left, so the open reader is
-        /// closed first: run with CloseConnection, it disposes its command and the connection.
+        /// closed first: run with CloseConnection, it disposes its command and closes the
+        /// connection.
         /// </summary>
         public void Close()
         {
