@@ -197,7 +197,6 @@ namespace KarAfarini
                 "AttachDbFilename=" + Application.StartupPath + @"\Database1.mdf;Integrated Security=True";
             sqlConn.Open();
             System.Data.SqlClient.SqlCommand sqlCm = new System.Data.SqlClient.SqlCommand();
-            System.Data.DataTable sqlDT = new System.Data.DataTable();
             sqlCm.Connection = sqlConn;
             // No question is read once QuestionNumber passes 95.
             if (QuestionNumber < 96)
@@ -206,8 +205,7 @@ namespace KarAfarini
                 sqlCm.Parameters.AddWithValue("@Number", QuestionNumber);
                 System.Data.SqlClient.SqlDataReader sdr = sqlCm.ExecuteReader();
                 sdr.Read();
-                string DbName = sdr.GetString(0);
-                QuestionLbl.Text = DbName;
+                QuestionLbl.Text = sdr.GetString(0);
             }
             sqlConn.Close();
             #endregion
@@ -333,13 +331,11 @@ namespace KarAfarini
                 "AttachDbFilename=" + Application.StartupPath + @"\Database1.mdf;Integrated Security=True";
             sqlConn.Open();
             System.Data.SqlClient.SqlCommand sqlCm = new System.Data.SqlClient.SqlCommand();
-            System.Data.DataTable sqlDT = new System.Data.DataTable();
             sqlCm.Connection = sqlConn;
             sqlCm.CommandText = "SELECT Question from Test";
             System.Data.SqlClient.SqlDataReader sdr = sqlCm.ExecuteReader();
             sdr.Read();
-            string DbName = sdr.GetString(0);
-            QuestionLbl.Text = DbName;
+            QuestionLbl.Text = sdr.GetString(0);
             sqlConn.Close();
             #endregion
         }
@@ -373,7 +369,6 @@ namespace KarAfarini
                 "AttachDbFilename=" + Application.StartupPath + @"\Database1.mdf;Integrated Security=True";
             sqlConn.Open();
             System.Data.SqlClient.SqlCommand sqlCm = new System.Data.SqlClient.SqlCommand();
-            System.Data.DataTable sqlDT = new System.Data.DataTable();
             sqlCm.Connection = sqlConn;
             // On question 1 nothing is reloaded, but the trait restore below still runs.
             if (QuestionNumber > 1)
@@ -383,8 +378,7 @@ namespace KarAfarini
                 sqlCm.Parameters.AddWithValue("@Number", QuestionNumber);
                 System.Data.SqlClient.SqlDataReader sdr = sqlCm.ExecuteReader();
                 sdr.Read();
-                string DbName = sdr.GetString(0);
-                QuestionLbl.Text = DbName;
+                QuestionLbl.Text = sdr.GetString(0);
             }
             sqlConn.Close();
             this.Text = "سؤال " + QuestionNumber.ToString();
