@@ -256,25 +256,25 @@ namespace KarAfarini
                 // names.
                 Result R = new Result();
                 R.Show();
-                ((R.Controls["RiskLabel"]) as Label).Text = "ریسک پذیری متعادل: "
+                R.Controls["RiskLabel"].Text = "ریسک پذیری متعادل: "
                     + Risking.ToString();
-                ((R.Controls["ControlCenterLabel"]) as Label).Text = "کانون کنترل: "
+                R.Controls["ControlCenterLabel"].Text = "کانون کنترل: "
                     + ControlCenter.ToString();
-                ((R.Controls["LuckLabel"]) as Label).Text = "نیاز به موفقیت: "
+                R.Controls["LuckLabel"].Text = "نیاز به موفقیت: "
                     + NeedtoLuck.ToString();
-                ((R.Controls["FekrLabel"]) as Label).Text = "سلامت فکری: "
+                R.Controls["FekrLabel"].Text = "سلامت فکری: "
                     + SalamatFekri.ToString();
-                ((R.Controls["AmalLabel"]) as Label).Text = "عملگرایی: "
+                R.Controls["AmalLabel"].Text = "عملگرایی: "
                     + AmalGaraee.ToString();
-                ((R.Controls["EbhamLabel"]) as Label).Text = "تحمل ابهام: "
+                R.Controls["EbhamLabel"].Text = "تحمل ابهام: "
                     + TahamolEbham.ToString();
-                ((R.Controls["RoyaLabel"]) as Label).Text = "رویا پردازی: "
+                R.Controls["RoyaLabel"].Text = "رویا پردازی: "
                     + Imaging.ToString();
-                ((R.Controls["ChaleshLabel"]) as Label).Text = "چالش طلبی: "
+                R.Controls["ChaleshLabel"].Text = "چالش طلبی: "
                     + ChaleshTalabi.ToString();
-                ((R.Controls["SumLabel"]) as Label).Text = "نتیجه نهایی(کارآفرینی): " +
+                R.Controls["SumLabel"].Text = "نتیجه نهایی(کارآفرینی): " +
                     Karafarini.ToString() + " ~" + Rank;
-                ((R.Controls["SumLabel"]) as Label).ForeColor = RankColor;
+                R.Controls["SumLabel"].ForeColor = RankColor;
                 #endregion
             }
             #endregion
