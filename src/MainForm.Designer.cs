@@ -207,7 +207,7 @@ namespace KarAfarini
             this.BackBtn.Text = "قبلی >>";
             this.BackBtn.UseVisualStyleBackColor = false;
             this.BackBtn.Visible = false;
-            this.BackBtn.Click += new System.EventHandler(this.button1_Click);
+            this.BackBtn.Click += new System.EventHandler(this.BackBtn_Click);
             // 
             // MainForm
             // 

@@ -352,7 +352,7 @@ namespace KarAfarini
         /// <summary>
         /// Steps back one question and restores one trait total from BackUpScore.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void BackBtn_Click(object sender, EventArgs e)
         {
             #region BackButton
             // Tested before the decrement below, so Back hides when it lands on question 1.
